@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using zaldator.ru_desktop_win.Libs.RestApiLib.ResponseModels;
+using Libs.RestApiLib.ResponseModels;
 
 namespace zaldator.ru_desktop_win
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using zaldator.ru_desktop_win.Libs.RestApiLib.RequestModels;
-using zaldator.ru_desktop_win.Libs.RestApiLib.ResponseModels;
+using Libs.RestApiLib.RequestModels;
+using Libs.RestApiLib.ResponseModels;
 
 namespace zaldator.ru_desktop_win
 {

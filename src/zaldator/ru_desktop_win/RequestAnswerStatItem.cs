@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using zaldator.ru_desktop_win.Libs.RestApiLib.ResponseModels;
+using Libs.RestApiLib.ResponseModels;
 
 namespace zaldator.ru_desktop_win
 {
