@@ -67,6 +67,7 @@ namespace Tests
             Program.userDb.setReferenceValue("X-API-KEY", "");
             int step = 0;
             AppForm app = null;
+            char mask = '\0';
             Ui.runMain(() =>
             {
                 LoginForm login = Application.OpenForms.OfType<LoginForm>().FirstOrDefault();
@@ -74,6 +75,7 @@ namespace Tests
                 if (step == 0 && login != null)
                 {
                     step = 1;
+                    mask = Ui.get<TextBox>(login, "tbPassword").PasswordChar;
                     Ui.get<TextBox>(login, "tbLogin").Text = "  ";
                     Ui.click(login, "btLogin");
                     Ui.get<TextBox>(login, "tbLogin").Text = "company1";
@@ -94,6 +96,7 @@ namespace Tests
                 }
             });
             Assert.Equal(3, step);
+            Assert.NotEqual('\0', mask);
             Assert.Equal("Логин не может быть пустым", Ui.boxes.First());
             Assert.Equal("Здравствуйте, company1!", Ui.get<Label>(app, "lbHello").Text);
             Assert.Equal("company1", Program.userDb.getReferenceValue("UserLogin"));
@@ -135,11 +138,12 @@ namespace Tests
             using (AppForm app = Ui.openApp(3))
             {
                 tab(app, 1);
+                int answers = 0;
+                Ui.seen = f => answers = (f as AllRequestAnswersForm)?.flpAllRequestsAnswers.Controls.Count ?? answers;
                 Assert.Equal(new[] { 4, 3 }, items<RequestAnswerStatItem>(app, "flpStat").Select(i => i.getRequestId()));
                 Ui.wait(() => Ui.closed.OfType<AllRequestAnswersForm>().Any(), () => Ui.click(stat(app, 3), "btShowAllRequestAnswersForm"));
-                AllRequestAnswersForm answers = Ui.closed.OfType<AllRequestAnswersForm>().Single();
-                Assert.Equal("Ответы по запросу № 3", answers.Text);
-                Assert.Equal(2, answers.flpAllRequestsAnswers.Controls.Count);
+                Assert.Equal("Ответы по запросу № 3", Ui.closed.OfType<AllRequestAnswersForm>().Single().Text);
+                Assert.Equal(2, answers);
             }
         }
 

@@ -23,6 +23,8 @@ namespace Tests
     {
         public static readonly List<Form> closed = new List<Form>();
         public static StubServer.Server server;
+        /// <summary>Sees each modal form before the closer closes it: its owner may dispose it after.</summary>
+        public static Action<Form> seen;
 
         static Ui()
         {
@@ -40,6 +42,7 @@ namespace Tests
             server = new StubServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
             server.start("http://127.0.0.1:8766/");
             closed.Clear();
+            seen = null;
         }
 
         public static T get<T>(object o, string name)
@@ -67,6 +70,7 @@ namespace Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
+                    seen?.Invoke(form);
                     closed.Add(form);
                     form.Close();
                 }

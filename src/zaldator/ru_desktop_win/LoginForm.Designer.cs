@@ -70,6 +70,7 @@ namespace zaldator.ru_desktop_win
             // 
             this.tbPassword.Location = new System.Drawing.Point(63, 67);
             this.tbPassword.Name = "tbPassword";
+            this.tbPassword.PasswordChar = '*';
             this.tbPassword.Size = new System.Drawing.Size(114, 20);
             this.tbPassword.TabIndex = 1;
             // 

@@ -114,6 +114,7 @@ namespace zaldator.ru_desktop_win
                 }
                 // The dialog is modal, so this item waits until it is closed.
                 allRequestAnswersForm.ShowDialog();
+                allRequestAnswersForm.Dispose();
             }
         }
     }
