@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Libs;
 using Libs.RestApiLib.RequestModels;
 using Libs.RestApiLib.ResponseModels;
 
@@ -60,7 +61,7 @@ namespace zaldator.ru_desktop_win
             }
             catch (Exception ex)
             {
-                Program.MsgError("Ошибка", ex.Message);
+                Program.MsgError(StringConstants.CaptionError, ex.Message);
             }
         }
 
@@ -87,7 +88,7 @@ namespace zaldator.ru_desktop_win
         {
             if (tbMessage.Text.Trim() == "")
             {
-                Program.MsgError("Ошибка", "Введите текст");
+                Program.MsgError(StringConstants.CaptionError, "Введите текст");
                 tbMessage.Focus();
                 return;
             }
@@ -104,7 +105,7 @@ namespace zaldator.ru_desktop_win
             }
             catch (Exception ex)
             {
-                Program.MsgError("Ошибка", ex.Message);
+                Program.MsgError(StringConstants.CaptionError, ex.Message);
             }
         }
 

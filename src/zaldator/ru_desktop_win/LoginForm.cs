@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Libs;
 using Libs.RestApiLib.RequestModels;
 using Libs.RestApiLib.ResponseModels;
 
@@ -18,14 +19,14 @@ namespace zaldator.ru_desktop_win
             // whitespace-only input is cleared before focus returns.
             if (tbLogin.Text.Trim() == "")
             {
-                Program.MsgError("Ошибка", "Логин не может быть пустым");
+                Program.MsgError(StringConstants.CaptionError, StringConstants.MessageEmptyLogin);
                 tbLogin.Text = "";
                 tbLogin.Focus();
                 return;
             } 
             if (tbPassword.Text.Trim() == "")
             {
-                Program.MsgError("Ошибка", "Пароль не может быть пустым");
+                Program.MsgError(StringConstants.CaptionError, StringConstants.MessageEmptyPassword);
                 tbPassword.Text = "";
                 tbPassword.Focus();
                 return;
@@ -38,16 +39,16 @@ namespace zaldator.ru_desktop_win
                 AuthResponse authResponse = await Program.restApi.apiLogin(authData);
                 if (authResponse == null)
                 {
-                    Program.MsgError("Ошибка", "От сервера получен не допустимый ответ");
+                    Program.MsgError(StringConstants.CaptionError, StringConstants.MessageInvalidResponse);
                     Program.isAuthorized = false;
                     return;
                 }
                 // The key is saved in userDb and added as a header on the shared request before
                 // AppForm opens, so AppForm's calls send it.
                 Program.isAuthorized = true;
-                Program.userDb.setReferenceValue("X-API-KEY", authResponse.XApiKey);
-                Program.userDb.setReferenceValue("UserLogin", authResponse.user.user_login);
-                Program.restApi.getRequest().addHeaders("X-API-KEY", authResponse.XApiKey);
+                Program.userDb.setReferenceValue(StringConstants.XApiKey, authResponse.XApiKey);
+                Program.userDb.setReferenceValue(StringConstants.UserLogin, authResponse.user.user_login);
+                Program.restApi.getRequest().addHeaders(StringConstants.XApiKey, authResponse.XApiKey);
                 // The login form is only hidden, not closed, and stays alive while AppForm runs.
                 this.Hide();
 
@@ -59,7 +60,7 @@ namespace zaldator.ru_desktop_win
             {
                 // Failures from apiLogin and from the steps after it are shown as the exception
                 // message. isAuthorized may already be true by then.
-                Program.MsgError("Ошибка", ex.Message);
+                Program.MsgError(StringConstants.CaptionError, ex.Message);
             }
         }
 

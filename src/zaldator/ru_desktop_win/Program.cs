@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using UserDbLib;
 using RestApiLib;
 using Helpers;
+using Libs;
 using Libs.RestApiLib.ResponseModels;
 using Newtonsoft.Json;
 
@@ -32,12 +33,12 @@ namespace zaldator.ru_desktop_win
             userDb = UserDb.getInstance();
             restApi = RestApi.getInstance();
 
-            userDb.setReferenceValue("Версия клиента", "1.2");
+            userDb.setReferenceValue(StringConstants.ClientVersion, StringConstants.ClientVersionValue);
 
             // Отсутсвие доступа к сети
             restApi.getRequest().onNetworkNotAvailable += (string message) =>
             {
-                MsgError("Ошибка", "Сеть не доступна");
+                MsgError(StringConstants.CaptionError, StringConstants.MessageNetworkNotAvailable);
             };
             // От сервера получена ошибка
             restApi.getRequest().onError += (string result) =>
@@ -50,28 +51,28 @@ namespace zaldator.ru_desktop_win
                     // A valid response without a message shows nothing at all.
                     if (e.message != null)
                     {
-                        MsgError("Ошибка", e.message);
+                        MsgError(StringConstants.CaptionError, e.message);
                     }
                 }
                 catch
                 {
-                    MsgError("Ошибка", "От сервера получен не допустимый ответ");
+                    MsgError(StringConstants.CaptionError, StringConstants.MessageInvalidResponse);
                 }
             };
             // При отправке запроса на сервер произошла ошибка
             restApi.getRequest().onException += (string message) =>
             {
-                MsgError("Ошибка", "Ошибка соединения с сервером");
+                MsgError(StringConstants.CaptionError, StringConstants.MessageServerError);
             };
 
             // An API key that is null or empty counts as not logged in; any other stored value is
             // sent as is, without checking it with the server first.
-            isAuthorized = (userDb.getReferenceValue("X-API-KEY") == null || userDb.getReferenceValue("X-API-KEY") == "" ? false : true);
+            isAuthorized = (userDb.getReferenceValue(StringConstants.XApiKey) == null || userDb.getReferenceValue(StringConstants.XApiKey) == "" ? false : true);
             if (isAuthorized)
             {
                 // The header must be added before the main form runs so its first requests already
                 // carry the key.
-                restApi.getRequest().addHeaders("X-API-KEY", userDb.getReferenceValue("X-API-KEY"));
+                restApi.getRequest().addHeaders(StringConstants.XApiKey, userDb.getReferenceValue(StringConstants.XApiKey));
                 Application.Run(new AppForm());
             }
             else

@@ -8,12 +8,12 @@ namespace Libs.RestApiLib.ResponseModels
 		/// The JSON key "X-API-KEY" is not a valid C# identifier, so the mapping must be named
 		/// explicitly.
 		/// </summary>
-		[JsonProperty("X-API-KEY")]
+		[JsonProperty(StringConstants.XApiKey)]
 		public string XApiKey { get; set; }
 		/// <summary>
 		/// Left null if the reply has no "User" key.
 		/// </summary>
-		[JsonProperty("User")]
+		[JsonProperty(StringConstants.User)]
 		public User user { get; set; }
 	}
 }
