@@ -67,7 +67,7 @@ namespace zaldator.ru_desktop_win
 
             // An API key that is null or empty counts as not logged in; any other stored value is
             // sent as is, without checking it with the server first.
-            isAuthorized = (userDb.getReferenceValue(StringConstants.XApiKey) == null || userDb.getReferenceValue(StringConstants.XApiKey) == "" ? false : true);
+            isAuthorized = !string.IsNullOrEmpty(userDb.getReferenceValue(StringConstants.XApiKey));
             if (isAuthorized)
             {
                 // The header must be added before the main form runs so its first requests already

@@ -71,7 +71,7 @@ namespace zaldator.ru_desktop_win
             requestAnswerStatFullString += lbCommentValue.Text;
             // The link shows only for a non-blank image name, so a click always has a file to
             // open.
-            this.linkPhoto.Visible = (requestAnswerStat.image != null && requestAnswerStat.image.Trim() != "") ? true : false;
+            this.linkPhoto.Visible = requestAnswerStat.image != null && requestAnswerStat.image.Trim() != "";
             lbAnswerValue.Text = "";
             lbAnswerValue.Text = requestAnswerStat.in_stock ? lbAnswerValue.Text + "Есть" : lbAnswerValue.Text;
             lbAnswerValue.Text = requestAnswerStat.to_order ? lbAnswerValue.Text + "Под заказ" : lbAnswerValue.Text;
